@@ -12,6 +12,7 @@ namespace Tekst.ModelWidoku {
 
             set {
                 model.Tekst = value;
+                model.Save();
                 onPropertyChanged();
             }
         }
