@@ -17,7 +17,7 @@ namespace Tekst.ModelWidoku {
             }
         }
 
-        private System.Windows.Media.Brush ustalKolor() {
+        private Brush ustalKolor() {
             // Assumes Tekst is never null, or Length throws.
             int n = Tekst.Length;
             // Thresholds give black below 10 characters, navy for 10 to 14, blue for 15 to 19,
