@@ -3,7 +3,7 @@ namespace Tekst.Model {
         public string Tekst;
 
         private static string load() {
-            return global::Tekst.Properties.Settings.Default.Text;
+            return Properties.Settings.Default.Text;
         }
 
         public TekstM(string tekst) {
@@ -21,8 +21,8 @@ namespace Tekst.Model {
         /// Writes the current text into the settings and persists them.
         /// </summary>
         public void Save() {
-            global::Tekst.Properties.Settings.Default.Text = Tekst;
-            global::Tekst.Properties.Settings.Default.Save();
+            Properties.Settings.Default.Text = Tekst;
+            Properties.Settings.Default.Save();
         }
     }
 }
